@@ -179,6 +179,113 @@ namespace DSServerMap {
         [DispId(136)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object IdentifyUser([In()] [MarshalAs(UnmanagedType.BStr)] string Cookie, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] ref object Options);
+
+        [DispId(137)]
+        public virtual extern string Name {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(137)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(137)]
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(138)]
+        public virtual extern string DocuShareAddress {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(138)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(138)]
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(139)]
+        public virtual extern string ProxyAddress {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(139)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(139)]
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(140)]
+        public virtual extern string UserName {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(140)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(140)]
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(141)]
+        public virtual extern string Password {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(141)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(141)]
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(142)]
+        public virtual extern string Domain {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(142)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(142)]
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(143)]
+        public virtual extern int Options {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(143)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(143)]
+            [param: In()]
+            set;
+        }
+
+        public virtual extern event _IServerEvents_ConnectEventHandler Connect;
+
+        public virtual extern event _IServerEvents_ConnectCompleteEventHandler ConnectComplete;
+
+        public virtual extern event _IServerEvents_SendEventHandler Send;
+
+        public virtual extern event _IServerEvents_ReceiveEventHandler Receive;
+
+        public virtual extern event _IServerEvents_CloseEventHandler Close;
+    }
+
+
+    // CoClass interface: Server
+    [ComImport()]
+    [Guid("EBCBF111-4D75-11D3-BF99-000086139E6F")]
+    [CoClass(typeof(ServerClass))]
+    public interface Server : IServer, _IServerEvents_Event {
     }
 
 
@@ -265,6 +372,14 @@ namespace DSServerMap {
     }
 
 
+    // CoClass interface: Store
+    [ComImport()]
+    [Guid("EBCBF10F-4D75-11D3-BF99-000086139E6F")]
+    [CoClass(typeof(StoreClass))]
+    public interface Store : IStore {
+    }
+
+
     // CoClass: WizardClass
     [ComImport()]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
@@ -283,6 +398,14 @@ namespace DSServerMap {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(3)]
         public virtual extern int Run();
+    }
+
+
+    // CoClass interface: Wizard
+    [ComImport()]
+    [Guid("EBCBF10C-4D75-11D3-BF99-000086139E6F")]
+    [CoClass(typeof(WizardClass))]
+    public interface Wizard : IWizard {
     }
 
 
@@ -325,28 +448,39 @@ namespace DSServerMap {
 
     // Event interface DSServerMap._IServerEvents
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _IServerEvents_CloseEventHandler();
 
     // Event interface DSServerMap._IServerEvents
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _IServerEvents_ConnectCompleteEventHandler();
 
     // Event interface DSServerMap._IServerEvents
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _IServerEvents_ConnectEventHandler();
 
     // Event interface DSServerMap._IServerEvents
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _IServerEvents_ReceiveEventHandler(int cbData, int cbReceived);
 
     // Event interface DSServerMap._IServerEvents
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _IServerEvents_SendEventHandler(int cbData, int cbSent);
+
+    // Events interface of DSServerMap._IServerEvents
+    [ComEventInterface(typeof(_IServerEvents), typeof(_IServerEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface _IServerEvents_Event {
+
+        event _IServerEvents_ConnectEventHandler Connect;
+
+        event _IServerEvents_ConnectCompleteEventHandler ConnectComplete;
+
+        event _IServerEvents_SendEventHandler Send;
+
+        event _IServerEvents_ReceiveEventHandler Receive;
+
+        event _IServerEvents_CloseEventHandler Close;
+    }
 
     /// <summary>
     /// These numbers are passed across COM as plain integers. The native side reads them by value,

@@ -487,6 +487,13 @@ namespace DSServerMap
         public virtual extern int UpdateCookie([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object Params);
     }
 
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("D2A7AF80-4F27-11D3-BF99-000086139E6F")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(BrowserClass))]
+    public interface Browser : DSServerMap.IBrowser
+    {
+    }
+
     /// <summary>
     /// These numbers are passed to the server as they are. Renumbering or reordering the members
     /// changes which setting is addressed.
@@ -545,6 +552,13 @@ namespace DSServerMap
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(2)]
         public virtual extern bool IsCheckinFormRequired([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string TaskId, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object ItemsToCheckIn, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object ICFRFlags);
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("34B49CF5-6636-4BDA-A226-E7F9EB8F0F4E")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(DSCheckinServiceManagerClass))]
+    public interface DSCheckinServiceManager : DSServerMap.ICheckinServiceManager
+    {
     }
 
     /// <summary>

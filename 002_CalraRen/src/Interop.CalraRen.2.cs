@@ -65,4 +65,13 @@ namespace CalraRen
         [return: MarshalAs(UnmanagedType.Interface)]
         IItemObj GetNode2([In, MarshalAs(UnmanagedType.BStr)] string Handle, [Optional, MarshalAs(UnmanagedType.Struct), In] ref object flags);
     }
+
+    /// <summary>
+    /// The enumerator's coclass interface, taken by IEnumObj.CopyTo.
+    /// </summary>
+    [Guid("A0473612-A25D-11D1-BDB2-000086139E6F")]
+    [ComImport]
+    public interface ItemEnum : IEnumObj
+    {
+    }
 }

@@ -209,6 +209,13 @@ namespace CalraRen
         NODE_NOTATION = 12
     }
 
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.GuidAttribute("137A4650-4EB1-11D4-BF16-00104B93DDDF")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ItemSchemaClass))]
+    public interface ItemSchema : CalraRen.IItemSchema
+    {
+    }
+
     /// <summary>
     /// Runtime-created COM coclass: the runtime supplies every extern member, so there are no
     /// managed bodies. ClassInterface 0 means no class interface is generated, so callers reach

@@ -143,32 +143,44 @@ namespace CalraRen
 	/// the sink can forward arguments untouched.
 	/// </summary>
 	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public delegate void DItemObjEvents_CloseEventHandler([In] int Status, [In] int Error);
 
 	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public delegate void DItemObjEvents_ConnectCompleteEventHandler([In, Out] ref bool Cancel);
 
 	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public delegate void DItemObjEvents_ConnectEventHandler([In] int Data);
 
 	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public delegate void DItemObjEvents_OpenEventHandler();
 
 	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public delegate void DItemObjEvents_ReceiveEventHandler([In] int Status, [In] int Error, [In, Out] ref bool Cancel);
 
 	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public delegate void DItemObjEvents_SendEventHandler([In] int Status, [In] int Error, [In, Out] ref bool Cancel);
 
 	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public delegate void DItemObjEvents_TerminateEventHandler([In] int Status);
+
+	[ComEventInterface(typeof(DItemObjEvents), typeof(DItemObjEvents_EventProvider))]
+	[ComVisible(false)]
+	public interface DItemObjEvents_Event
+	{
+		event DItemObjEvents_OpenEventHandler Open;
+
+		event DItemObjEvents_ConnectEventHandler Connect;
+
+		event DItemObjEvents_ConnectCompleteEventHandler ConnectComplete;
+
+		event DItemObjEvents_SendEventHandler Send;
+
+		event DItemObjEvents_ReceiveEventHandler Receive;
+
+		event DItemObjEvents_CloseEventHandler Close;
+
+		event DItemObjEvents_TerminateEventHandler Terminate;
+	}
 
 	internal sealed partial class DItemObjEvents_EventProvider : DItemObjEvents_Event, System.IDisposable
 	{
@@ -611,6 +623,13 @@ namespace CalraRen
 		}
 	}
 
+	[Guid("BE1600FB-5763-4AFE-BC7A-45D9C475E4D3")]
+	[ComImport()]
+	[CoClass(typeof(EnumPresetsClass))]
+	public interface EnumPresets : IEnumPresets
+	{
+	}
+
 	/// <summary>
 	/// This is a COM-imported class. new creates the component registered under this Guid, and each
 	/// extern member forwards to it through the runtime.
@@ -681,6 +700,13 @@ namespace CalraRen
 		
 		NODE_NOTATION = 12,
 	}
+	[Guid("34CD4320-4EAF-11D4-BF16-00104B93DDDF")]
+	[ComImport()]
+	[CoClass(typeof(EnumSchemaClass))]
+	public interface EnumSchema : IEnumSchema
+	{
+	}
+
 	/// <summary>
 	/// This one coclass implements both the enumerator interfaces and IItemSchema, so a single
 	/// instance serves as a collection and as a schema item.

@@ -297,6 +297,14 @@ namespace CalraRen
             set;
         }
     }
+
+    public interface IItemDescriptorArray
+    {
+    }
+
+    public interface IXMLDOMDocument
+    {
+    }
 }
 
 

@@ -4,6 +4,18 @@ using System.Runtime.InteropServices;
 
 namespace CalraRen
 {
+    public interface IItemObj
+    {
+    }
+
+    public interface ItemObj : IItemObj, DItemObjEvents_Event
+    {
+    }
+
+    public interface IGatewayHandler
+    {
+    }
+
     /// <summary>
     /// COM-imported coclass: every member below is an extern runtime call into the registered COM
     /// object, so the class has no managed state and adds no checks of its own. The GUID must match
@@ -313,5 +325,19 @@ namespace CalraRen
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
         public virtual extern object get_QueryResult([In][Optional][MarshalAs(UnmanagedType.Struct)] ref object Options);
+
+        public virtual extern event DItemObjEvents_OpenEventHandler Open;
+
+        public virtual extern event DItemObjEvents_ConnectEventHandler Connect;
+
+        public virtual extern event DItemObjEvents_ConnectCompleteEventHandler ConnectComplete;
+
+        public virtual extern event DItemObjEvents_SendEventHandler Send;
+
+        public virtual extern event DItemObjEvents_ReceiveEventHandler Receive;
+
+        public virtual extern event DItemObjEvents_CloseEventHandler Close;
+
+        public virtual extern event DItemObjEvents_TerminateEventHandler Terminate;
     }
 }
