@@ -7,8 +7,7 @@ using System.Xml.XPath;
 using System.IO;
 using System.Net.Sockets;
 
-using Activelock;
-using clsServerMap;
+using DSServerMap;
 using CalraRen;
 
 namespace DAVLoader
@@ -368,7 +367,7 @@ namespace DAVLoader
 			// 
 			this.statusBar1.Location = new System.Drawing.Point(0, 285);
 			this.statusBar1.Name = "statusBar1";
-			this.statusBar1.ShowPanels = true;
+			this.statusBar1.ShowPanels = false;
 			this.statusBar1.Size = new System.Drawing.Size(442, 22);
 			this.statusBar1.TabIndex = 12;
 			this.statusBar1.Text = "statusBar1";

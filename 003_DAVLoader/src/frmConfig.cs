@@ -182,6 +182,7 @@ namespace DAVLoader
 			this.txtDomain.Size = new System.Drawing.Size(412, 20);
 			this.txtDomain.TabIndex = 3;
 			this.txtDomain.Text = "";
+			this.txtDomain.TextChanged += new System.EventHandler(this.txtDomain_TextChanged);
 			// 
 			// cmbTimeout
 			// 
@@ -517,6 +518,11 @@ namespace DAVLoader
 		}
 
 		private void txtLoaderPath_TextChanged(object sender, System.EventArgs e)
+		{
+			bDirty = true;
+		}
+
+		private void txtDomain_TextChanged(object sender, System.EventArgs e)
 		{
 			bDirty = true;
 		}
