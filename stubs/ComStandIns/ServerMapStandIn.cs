@@ -1,15 +1,17 @@
 // Stand-in for the server-map component's server object (ServerClass), which does not exist on
 // these machines. The seven logon properties keep what is set; Logon asks the document server at
-// DocuShareAddress (through ProxyAddress when that is set) with Basic credentials over HTTP;
-// Logoff has nothing to undo. Members that the program does not call throw NotSupportedException.
+// DocuShareAddress (through ProxyAddress when that is set) with Basic credentials over HTTP and
+// fires the _IServerEvents of the exchange to the sinks of its connection point; Logoff has
+// nothing to undo. Members that the program does not call throw NotSupportedException.
 using System;
 using System.Net.Sockets;
+using System.Runtime.InteropServices;
 using System.Text;
 using DSServerMap;
 
 namespace ComStandIns
 {
-	public class ServerMapStandIn : IServer
+	public class ServerMapStandIn : IServer, UCOMIConnectionPointContainer
 	{
 		/// <summary>What Logon returns when it cannot reach the server.</summary>
 		public const int NotReached = -1;
@@ -21,6 +23,9 @@ namespace ComStandIns
 		public string Password { get; set; }
 		public string Domain { get; set; }
 		public int Options { get; set; }
+
+		/// <summary>The connection point of _IServerEvents.</summary>
+		public readonly ConnectionPointStandIn Events = new ConnectionPointStandIn(typeof(_IServerEvents).GUID);
 
 		/// <summary>
 		/// Sends one GET for the server address and reads the whole answer: 0 when the server
@@ -42,6 +47,7 @@ namespace ComStandIns
 			byte[] request = Encoding.ASCII.GetBytes("GET " + (target == server ? server.PathAndQuery : server.AbsoluteUri) + " HTTP/1.0\r\n"
 				+ "Host: " + server.Authority + "\r\n"
 				+ "Authorization: Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(user + ":" + Password)) + "\r\n\r\n");
+			Raise(sink => sink.Connect());
 			using (TcpClient client = new TcpClient())
 			{
 				try
@@ -52,14 +58,18 @@ namespace ComStandIns
 				{
 					return NotReached;
 				}
+				Raise(sink => sink.ConnectComplete());
 				NetworkStream stream = client.GetStream();
 				stream.Write(request, 0, request.Length);
+				Raise(sink => sink.Send(request.Length, request.Length));
 				StringBuilder answer = new StringBuilder();
 				byte[] buffer = new byte[4096];
 				for (int n; (n = stream.Read(buffer, 0, buffer.Length)) > 0; )
 				{
 					answer.Append(Encoding.ASCII.GetString(buffer, 0, n));
+					Raise(sink => sink.Receive(n, answer.Length));
 				}
+				Raise(sink => sink.Close());
 				string[] status = answer.ToString().Split(' ');
 				int code;
 				if (status.Length < 2 || !int.TryParse(status[1], out code))
@@ -73,6 +83,24 @@ namespace ComStandIns
 		public int Logoff()
 		{
 			return 0;
+		}
+
+		private void Raise(Action<_IServerEvents> fire)
+		{
+			foreach (object sink in Events.Sinks)
+			{
+				fire((_IServerEvents)sink);
+			}
+		}
+
+		public void FindConnectionPoint(ref Guid riid, out UCOMIConnectionPoint ppCP)
+		{
+			ppCP = Events.Find(riid);
+		}
+
+		public void EnumConnectionPoints(out UCOMIEnumConnectionPoints ppEnum)
+		{
+			throw new NotSupportedException();
 		}
 
 		int IServer.get_TypeIndex(int asOpenForm) { throw new NotSupportedException(); }
