@@ -54,9 +54,8 @@ namespace DAVLoader.Tests
 			using (DocServer server = new DocServer("ann", "secret"))
 			using (SettingsFile file = new SettingsFile("docushare.xml", Blank))
 			using (ModalAnswers answers = new ModalAnswers("OK", "OK", "No"))
-			using (frmConfig f = new frmConfig())
+			using (frmConfig f = new frmConfig().ShownNow())
 			{
-				f.Show();
 				f.Get<TextBox>("txtServer").Text = server.Address;
 				f.Get<TextBox>("txtLogin").Text = "ann";
 				f.Get<TextBox>("txtPassword").Text = "secret";

@@ -26,20 +26,13 @@ namespace DAVLoader.Tests
 				f.Get<NumericUpDown>("cmbTimeout").Value.ToString() };
 		}
 
-		private static frmConfig Open()
-		{
-			frmConfig f = new frmConfig();
-			f.Show();
-			return f;
-		}
-
 		[Fact]
 		public void OkWritesTheEditsAndTheDialogOpensWithThemAgain()
 		{
 			using (SettingsFile file = new SettingsFile("docushare.xml", Saved))
 			using (ModalAnswers answers = new ModalAnswers())
 			{
-				using (frmConfig f = Open())
+				using (frmConfig f = new frmConfig().ShownNow())
 				{
 					Assert.Equal(new string[] { "http://docs.example/dsweb/", "proxy.example:3128", "SALES", "/opt/DsAxess.exe", "ann", "secret", "4500" }, Fields(f));
 					f.Get<TextBox>("txtServer").Text = "http://127.0.0.1:8080/docushare";
@@ -52,7 +45,7 @@ namespace DAVLoader.Tests
 					Assert.False(f.Visible);
 				}
 				Assert.Contains("<server><![CDATA[http://127.0.0.1:8080/docushare/]]></server>", file.Read());
-				using (frmConfig f = Open())
+				using (frmConfig f = new frmConfig().ShownNow())
 				{
 					Assert.Equal(new string[] { "http://127.0.0.1:8080/docushare/", "", "HQ", "/opt/DsAxess.exe", "bob", "pw2", "8000" }, Fields(f));
 				}
@@ -65,7 +58,7 @@ namespace DAVLoader.Tests
 		{
 			using (SettingsFile file = new SettingsFile("docushare.xml", Saved))
 			using (ModalAnswers answers = new ModalAnswers())
-			using (frmConfig f = Open())
+			using (frmConfig f = new frmConfig().ShownNow())
 			{
 				f.Get<TextBox>("txtDomain").Text = "HQ";
 				f.Press("cmdOK");
@@ -78,7 +71,7 @@ namespace DAVLoader.Tests
 		{
 			using (SettingsFile file = new SettingsFile("docushare.xml", Saved))
 			using (ModalAnswers answers = new ModalAnswers("Yes"))
-			using (frmConfig f = Open())
+			using (frmConfig f = new frmConfig().ShownNow())
 			{
 				f.Get<TextBox>("txtLogin").Text = "bob";
 				f.Press("cmdCancel");
@@ -93,7 +86,7 @@ namespace DAVLoader.Tests
 		{
 			using (SettingsFile file = new SettingsFile("docushare.xml", Saved))
 			using (ModalAnswers answers = new ModalAnswers("No"))
-			using (frmConfig f = Open())
+			using (frmConfig f = new frmConfig().ShownNow())
 			{
 				f.Get<NumericUpDown>("cmbTimeout").Value = 9000;
 				f.Close();
@@ -107,7 +100,7 @@ namespace DAVLoader.Tests
 		{
 			using (SettingsFile file = new SettingsFile("docushare.xml", Saved))
 			using (ModalAnswers answers = new ModalAnswers())
-			using (frmConfig f = Open())
+			using (frmConfig f = new frmConfig().ShownNow())
 			{
 				f.Press("cmdCancel");
 				Assert.Empty(answers.Messages);
@@ -148,7 +141,7 @@ namespace DAVLoader.Tests
 			File.WriteAllText(chosen, "");
 			using (SettingsFile file = new SettingsFile("docushare.xml", Saved))
 			using (ModalAnswers answers = new ModalAnswers(chosen, "Cancel"))
-			using (frmConfig f = Open())
+			using (frmConfig f = new frmConfig().ShownNow())
 			{
 				f.Press("cmdLoaderPath");
 				Assert.Equal(chosen, f.Get<TextBox>("txtLoaderPath").Text);

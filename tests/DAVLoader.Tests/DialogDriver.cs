@@ -138,6 +138,12 @@ namespace DAVLoader.Tests
 
 	internal static class FormExtensions
 	{
+		public static T ShownNow<T>(this T form) where T : Form
+		{
+			form.Show();
+			return form;
+		}
+
 		public static T Get<T>(this Form form, string name) where T : Control
 		{
 			return (T)form.Controls.Find(name, true)[0];

@@ -34,20 +34,13 @@ namespace DAVLoader.Tests
 			return values + " " + f.Get<NumericUpDown>("numVersions").Value + " " + f.Get<NumericUpDown>("numYears").Value;
 		}
 
-		private static frmPref Open()
-		{
-			frmPref f = new frmPref();
-			f.Show();
-			return f;
-		}
-
 		[Fact]
 		public void OkWritesTheEditsAndTheDialogOpensWithThemAgain()
 		{
 			using (SettingsFile file = new SettingsFile("preference.xml", Saved))
 			using (ModalAnswers answers = new ModalAnswers())
 			{
-				using (frmPref f = Open())
+				using (frmPref f = new frmPref().ShownNow())
 				{
 					Assert.Equal("10101101 6 12", Values(f));
 					f.Get<CheckBox>("chkLoadSubDir").Checked = false;
@@ -58,7 +51,7 @@ namespace DAVLoader.Tests
 					Assert.False(f.Visible);
 				}
 				Assert.Contains("<expiration><![CDATA[3]]></expiration>", file.Read());
-				using (frmPref f = Open())
+				using (frmPref f = new frmPref().ShownNow())
 				{
 					Assert.Equal("00111111 6 3", Values(f));
 				}
@@ -71,7 +64,7 @@ namespace DAVLoader.Tests
 		{
 			using (SettingsFile file = new SettingsFile("preference.xml", Saved.Replace("<delfile><![CDATA[True]]>", "<delfile><![CDATA[False]]>")))
 			using (ModalAnswers answers = new ModalAnswers())
-			using (frmPref f = Open())
+			using (frmPref f = new frmPref().ShownNow())
 			{
 				CheckBox delDir = f.Get<CheckBox>("chkDelDir"), delFile = f.Get<CheckBox>("chkDelFile");
 				Assert.False(delFile.Checked);
@@ -87,7 +80,7 @@ namespace DAVLoader.Tests
 		{
 			using (SettingsFile file = new SettingsFile("preference.xml", Saved))
 			using (ModalAnswers answers = new ModalAnswers("Yes"))
-			using (frmPref f = Open())
+			using (frmPref f = new frmPref().ShownNow())
 			{
 				f.Get<NumericUpDown>("numVersions").Value = 9;
 				f.Press("cmdCancel");
@@ -102,7 +95,7 @@ namespace DAVLoader.Tests
 		{
 			using (SettingsFile file = new SettingsFile("preference.xml", Saved))
 			using (ModalAnswers answers = new ModalAnswers("No"))
-			using (frmPref f = Open())
+			using (frmPref f = new frmPref().ShownNow())
 			{
 				f.Get<CheckBox>("chkAutostart").Checked = false;
 				f.Close();
@@ -129,7 +122,7 @@ namespace DAVLoader.Tests
 		{
 			using (SettingsFile file = new SettingsFile("preference.xml", Saved))
 			using (ModalAnswers answers = new ModalAnswers())
-			using (frmPref f = Open())
+			using (frmPref f = new frmPref().ShownNow())
 			{
 				MethodInfo hover = typeof(Control).GetMethod("OnMouseHover", BindingFlags.Instance | BindingFlags.NonPublic);
 				string[][] hints = {
