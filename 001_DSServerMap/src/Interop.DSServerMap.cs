@@ -158,8 +158,9 @@ namespace DSServerMap
             try
             {
                 // The count is taken before any removal. It tells apart the "other sinks remain"
-                // case from the "this was the last sink" case below.
-                int count = this.m_aEventSinkHelpers.Count;
+                // case from the "this was the last sink" case below. With no list, before the first
+                // add or after the last remove, it is 0 and nothing is removed.
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < count); i = (i + 1))
                 {
                     DSServerMap._IServerEvents_SinkHelper eventSink = ((DSServerMap._IServerEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
@@ -228,7 +229,7 @@ namespace DSServerMap
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < count); i = (i + 1))
                 {
                     DSServerMap._IServerEvents_SinkHelper eventSink = ((DSServerMap._IServerEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
@@ -286,7 +287,7 @@ namespace DSServerMap
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < count); i = (i + 1))
                 {
                     DSServerMap._IServerEvents_SinkHelper eventSink = ((DSServerMap._IServerEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
@@ -345,7 +346,7 @@ namespace DSServerMap
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < count); i = (i + 1))
                 {
                     DSServerMap._IServerEvents_SinkHelper eventSink = ((DSServerMap._IServerEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
@@ -403,7 +404,7 @@ namespace DSServerMap
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < count); i = (i + 1))
                 {
                     DSServerMap._IServerEvents_SinkHelper eventSink = ((DSServerMap._IServerEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));

@@ -258,8 +258,9 @@ namespace CalraRen
 			try
 			{
 				// tmpKey is the count before removal, so the teardown test below sees 1 when the
-				// removed helper was the last one.
-				int tmpKey = m_aEventSinkHelpers.Count;
+				// removed helper was the last one, and 0 while there is no list (before the first
+				// add or after the last remove).
+				int tmpKey = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
 				for (int i = 0; (i < tmpKey); i = (i + 1))
 				{
 					DItemObjEvents_SinkHelper tmpSink = ((DItemObjEvents_SinkHelper)(m_aEventSinkHelpers[i]));
@@ -319,7 +320,7 @@ namespace CalraRen
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int tmpKey = m_aEventSinkHelpers.Count;
+				int tmpKey = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
 				for (int i = 0; (i < tmpKey); i = (i + 1))
 				{
 					DItemObjEvents_SinkHelper tmpSink = ((DItemObjEvents_SinkHelper)(m_aEventSinkHelpers[i]));
@@ -371,7 +372,7 @@ namespace CalraRen
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int tmpKey = m_aEventSinkHelpers.Count;
+				int tmpKey = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
 				for (int i = 0; (i < tmpKey); i = (i + 1))
 				{
 					DItemObjEvents_SinkHelper tmpSink = ((DItemObjEvents_SinkHelper)(m_aEventSinkHelpers[i]));
@@ -423,7 +424,7 @@ namespace CalraRen
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int tmpKey = m_aEventSinkHelpers.Count;
+				int tmpKey = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
 				for (int i = 0; (i < tmpKey); i = (i + 1))
 				{
 					DItemObjEvents_SinkHelper tmpSink = ((DItemObjEvents_SinkHelper)(m_aEventSinkHelpers[i]));
@@ -475,7 +476,7 @@ namespace CalraRen
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int tmpKey = m_aEventSinkHelpers.Count;
+				int tmpKey = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
 				for (int i = 0; (i < tmpKey); i = (i + 1))
 				{
 					DItemObjEvents_SinkHelper tmpSink = ((DItemObjEvents_SinkHelper)(m_aEventSinkHelpers[i]));
@@ -527,7 +528,7 @@ namespace CalraRen
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int tmpKey = m_aEventSinkHelpers.Count;
+				int tmpKey = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
 				for (int i = 0; (i < tmpKey); i = (i + 1))
 				{
 					DItemObjEvents_SinkHelper tmpSink = ((DItemObjEvents_SinkHelper)(m_aEventSinkHelpers[i]));
@@ -579,7 +580,7 @@ namespace CalraRen
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int tmpKey = m_aEventSinkHelpers.Count;
+				int tmpKey = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
 				for (int i = 0; (i < tmpKey); i = (i + 1))
 				{
 					DItemObjEvents_SinkHelper tmpSink = ((DItemObjEvents_SinkHelper)(m_aEventSinkHelpers[i]));

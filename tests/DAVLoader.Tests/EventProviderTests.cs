@@ -33,6 +33,7 @@ namespace DAVLoader.Tests
 				{
 					_IServerEvents_Event events = (_IServerEvents_Event)provider;
 					_IServerEvents_SendEventHandler send = delegate(int cbData, int cbSent) { seen.Add(cbData > 0 && cbData == cbSent ? "Send all" : "Send " + cbData + " " + cbSent); };
+					events.Send -= send;
 					events.Send += send;
 					events.Close += delegate { seen.Add("Close"); };
 					server.DocuShareAddress = docs.Address;
@@ -78,7 +79,9 @@ namespace DAVLoader.Tests
 			{
 				DItemObjEvents_Event events = (DItemObjEvents_Event)provider;
 				DItemObjEvents_OpenEventHandler open = delegate { opened++; };
+				events.Open -= open;
 				events.Open += open;
+				events.Open -= open;
 				events.Open -= open;
 				Assert.Empty(container.Events.Sinks);
 				events.Open += open;
