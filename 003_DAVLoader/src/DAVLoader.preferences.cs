@@ -184,7 +184,7 @@ namespace DAVLoader
 			// 
 			this.numYears.Location = new System.Drawing.Point(120, 128);
 			this.numYears.Minimum = new System.Decimal(new int[] {
-																	 1,
+																	 0,
 																	 0,
 																	 0,
 																	 0});
@@ -487,7 +487,7 @@ namespace DAVLoader
 						numVersions.Value = Convert.ToInt32(n.InnerText.Trim());
 						break;
 					case "expiration":
-						// numYears accepts only 1 to 100, so 0 or anything over 100 throws here.
+						// numYears accepts 0 (no expiration) to 100, so anything over 100 throws here.
 						// The catch then ends the read, and later elements such as showerror keep
 						// their current values.
 						numYears.Value = Convert.ToInt32(n.InnerText.Trim());
@@ -529,6 +529,10 @@ namespace DAVLoader
 
 			// FileMode.Create truncates an existing file, so each save rewrites every setting.
 			// Decimal values are written as whole numbers, for example "4".
+			// A file that cannot be written, such as a locked one, shows the message and returns
+			// false, so OK keeps the dialog open.
+			try
+			{
 			FileStream fs = new FileStream(fn, FileMode.Create, FileAccess.Write, FileShare.Read);
 			StreamWriter w = new StreamWriter(fs);
 
@@ -551,6 +555,12 @@ namespace DAVLoader
 			fs.Close();
 			w = null;
 			fs = null;
+			}
+			catch (Exception x)
+			{
+				MessageBox.Show(this, x.Message);
+				return false;
+			}
 			bDirty=false;
 
 			return true;

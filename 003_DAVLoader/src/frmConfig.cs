@@ -441,6 +441,10 @@ namespace DAVLoader
 			}
             // FileMode.Create truncates an existing file, so the whole settings set is rewritten
             // each time; other readers may still open it for reading.
+            // A file that cannot be written, such as a locked one, shows the message and stays
+            // dirty.
+            try
+            {
             FileStream hfile = new FileStream(fn, FileMode.Create, FileAccess.Write, FileShare.Read);
             StreamWriter xml = new StreamWriter(hfile);
             if (txtServer.Text.Length > 0 && !txtServer.Text.Substring(txtServer.Text.Length-1).Equals("/")) {
@@ -460,6 +464,12 @@ namespace DAVLoader
 			hfile.Close();
 			xml = null;
 			hfile = null;
+            }
+            catch (Exception e)
+            {
+                MessageBox.Show(this, e.Message);
+                return;
+            }
 			//Saved - no longer dirty
 			bDirty = false;
 		}

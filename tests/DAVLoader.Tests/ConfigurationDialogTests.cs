@@ -67,6 +67,23 @@ namespace DAVLoader.Tests
 		}
 
 		[Fact]
+		public void OkWithTheFileLockedShowsTheError()
+		{
+			using (SettingsFile file = new SettingsFile("docushare.xml", Saved))
+			using (ModalAnswers answers = new ModalAnswers())
+			using (frmConfig f = new frmConfig().ShownNow())
+			{
+				f.Get<TextBox>("txtLogin").Text = "bob";
+				using (new FileStream(file.FilePath, FileMode.Open, FileAccess.Read, FileShare.None))
+				{
+					f.Press("cmdOK");
+				}
+				Assert.Single(answers.Messages);
+				Assert.Contains("docushare.xml", answers.Messages[0]);
+			}
+		}
+
+		[Fact]
 		public void CancelAsksAboutUnsavedEditsAndYesSavesThem()
 		{
 			using (SettingsFile file = new SettingsFile("docushare.xml", Saved))

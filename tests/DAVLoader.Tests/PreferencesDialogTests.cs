@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -46,14 +47,14 @@ namespace DAVLoader.Tests
 					f.Get<CheckBox>("chkLoadSubDir").Checked = false;
 					f.Get<CheckBox>("chkVerDoc").Checked = true;
 					f.Get<CheckBox>("chkShowStatus").Checked = true;
-					f.Get<NumericUpDown>("numYears").Value = 3;
+					f.Get<NumericUpDown>("numYears").Value = 0;
 					f.Press("cmdOK");
 					Assert.False(f.Visible);
 				}
-				Assert.Contains("<expiration><![CDATA[3]]></expiration>", file.Read());
+				Assert.Contains("<expiration><![CDATA[0]]></expiration>", file.Read());
 				using (frmPref f = new frmPref().ShownNow())
 				{
-					Assert.Equal("00111111 6 3", Values(f));
+					Assert.Equal("00111111 6 0", Values(f));
 				}
 				Assert.Empty(answers.Messages);
 			}
@@ -105,9 +106,27 @@ namespace DAVLoader.Tests
 		}
 
 		[Fact]
+		public void OkWithTheFileLockedShowsTheErrorAndKeepsTheDialogOpen()
+		{
+			using (SettingsFile file = new SettingsFile("preference.xml", Saved))
+			using (ModalAnswers answers = new ModalAnswers())
+			using (frmPref f = new frmPref().ShownNow())
+			{
+				f.Get<CheckBox>("chkAutostart").Checked = false;
+				using (new FileStream(file.FilePath, FileMode.Open, FileAccess.Read, FileShare.None))
+				{
+					f.Press("cmdOK");
+				}
+				Assert.Single(answers.Messages);
+				Assert.Contains("preference.xml", answers.Messages[0]);
+				Assert.True(f.Visible);
+			}
+		}
+
+		[Fact]
 		public void ABadValueShowsTheErrorAndStopsReadingAtItsElement()
 		{
-			using (SettingsFile file = new SettingsFile("preference.xml", Saved.Replace("<expiration><![CDATA[12]]>", "<expiration><![CDATA[0]]>")))
+			using (SettingsFile file = new SettingsFile("preference.xml", Saved.Replace("<expiration><![CDATA[12]]>", "<expiration><![CDATA[101]]>")))
 			using (ModalAnswers answers = new ModalAnswers())
 			using (frmPref f = new frmPref())
 			{
