@@ -5,13 +5,13 @@ namespace CalraRen {
     
     
     /// <summary>
-    /// The value 4160 is TypeLibTypeFlags.FDual combined with FDispatchable. The interface is
+    /// The flags mark the interface dual and dispatchable: it is
     /// reached both through its vtable and through IDispatch. Because no InterfaceType attribute is
     /// given, the runtime treats it as dual. The members must therefore stay in this exact order: a
     /// call is routed by its slot position, so reordering or inserting members makes every later
     /// call land on the wrong native method.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("054E2D99-82F7-45B5-B483-53C642B6D6F9")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IPropValue {
@@ -93,7 +93,7 @@ namespace CalraRen {
     /// from a COM object to this type performs QueryInterface for the Guid, so the Guid must match
     /// the component's IID or the cast throws InvalidCastException.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("993C44F3-83CB-4459-A8EA-174FDB486F4A")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IPropertyID {
@@ -165,7 +165,7 @@ namespace CalraRen {
     /// This is a collection of IPropertyID items. Remove and the PropertyID indexer take a VARIANT
     /// index, so the component decides whether a number or some other key is accepted.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("E74957DE-3562-41D9-891A-A152C232095E")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IPropertyIDs {
@@ -262,7 +262,7 @@ namespace CalraRen {
     /// compile. TypeNum, Name and value share the same DispId numbering scheme as IPropValue, and
     /// those ids must match the type library.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("CC8C6B44-A97D-453A-B335-5EB2EDED6AAD")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ISchemaProp {
@@ -297,7 +297,7 @@ namespace CalraRen {
     /// writable error and status fields, and Clear is a method. The vtable order below must be
     /// preserved, as described for IPropValue.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("B64E98A4-2AAD-11D4-9A2C-00A0CC33613B")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IServerResponse {

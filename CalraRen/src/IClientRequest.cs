@@ -9,7 +9,7 @@ namespace CalraRen
     /// </summary>
     [Guid("B64E98A6-2AAD-11d4-9A2C-00A0CC33613B")]
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IClientRequest
     {
         /// <summary>
@@ -319,7 +319,7 @@ namespace CalraRen
     /// </summary>
     [Guid("7D510B56-3E29-11d4-BA77-00104BC6425F")]
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IContentData
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace CalraRen
     /// layout, so members must not be reordered, added or removed, or calls will land on the wrong
     /// slot.
     /// </summary>
-    [Guid("A0473612-A25D-11D1-BDB2-000086139E6F"), TypeLibType(0x1040)]
+    [Guid("A0473612-A25D-11D1-BDB2-000086139E6F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IEnumObj
     {
@@ -21,10 +21,10 @@ namespace CalraRen
         [DispId(0x60020004), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         int reset();
         /// <summary>
-        /// TypeLibFunc 0x40 hides this member from type browsers. It is still callable and still
+        /// FHidden hides this member from type browsers. It is still callable and still
         /// takes its vtable slot.
         /// </summary>
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(0x60020005)]
         IItemObj Next(out int pRes);

@@ -7,7 +7,7 @@ namespace CalraRen
     /// COM import for walking presets. The vtable order must match the type library, the same as
     /// for IEnumObj.
     /// </summary>
-    [TypeLibType(0x1040), Guid("BE1600FB-5763-4AFE-BC7A-45D9C475E4D3")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("BE1600FB-5763-4AFE-BC7A-45D9C475E4D3")]
     [ComImport]
     public interface IEnumPresets
     {

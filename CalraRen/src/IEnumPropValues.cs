@@ -7,7 +7,7 @@ namespace CalraRen
     /// COM import of the property value collection. Its DispIds start at 0x60020000, so member
     /// order here must track the library exactly.
     /// </summary>
-    [Guid("1B0CC5CF-2F98-4356-A24C-98CFDCBBF0CF"), TypeLibType(0x1040)]
+    [Guid("1B0CC5CF-2F98-4356-A24C-98CFDCBBF0CF"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IEnumPropValues
     {
@@ -36,7 +36,7 @@ namespace CalraRen
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        [DispId(0x60020007), TypeLibFunc(0x40)]
+        [DispId(0x60020007), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         IPropValue Next(out int Result);
 
         /// <summary>

@@ -7,14 +7,14 @@ namespace CalraRen
     /// COM import of the schema enumerator. Its layout is bound to the GUID and the declaration
     /// order.
     /// </summary>
-    [Guid("34CD4320-4EAF-11D4-BF16-00104B93DDDF"), TypeLibType(0x1040)]
+    [Guid("34CD4320-4EAF-11D4-BF16-00104B93DDDF"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IEnumSchema
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020003)]
         int reset();
         [return: MarshalAs(UnmanagedType.Interface)]
-        [DispId(0x60020004), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(0x40)]
+        [DispId(0x60020004), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         IItemSchema Next(out int pRes);
         [DispId(0x60020005), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -32,7 +32,7 @@ namespace CalraRen
     /// <summary>
     /// Read-only walk over schema properties. It offers no add or remove, unlike IEnumSchema.
     /// </summary>
-    [TypeLibType(0x1040), Guid("6E21D476-A04B-40C0-A399-785EF82B0D98")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("6E21D476-A04B-40C0-A399-785EF82B0D98")]
     [ComImport]
     public interface IEnumSchemaProps
     {
@@ -47,7 +47,7 @@ namespace CalraRen
         /// <summary>
         /// Hidden iterator, used the same way as IEnumPropValues.Next: check pRes on each call.
         /// </summary>
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020004)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020004)]
         [return: MarshalAs(UnmanagedType.Interface)]
         ISchemaProp Next(out int pRes);
     }

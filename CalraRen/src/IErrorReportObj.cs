@@ -7,7 +7,7 @@ namespace CalraRen
     /// COM import of the error reporter. DispIds run from 2 to 0x13 in declaration order, and that
     /// order is the vtable order.
     /// </summary>
-    [TypeLibType(0x1040), Guid("355BD0A0-F63B-11D4-9A2C-00A0CC33613B")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("355BD0A0-F63B-11D4-9A2C-00A0CC33613B")]
     [ComImport]
     public interface IErrorReportObj
     {

@@ -7,7 +7,7 @@ namespace CalraRen
     /// COM import describing a connected client. WindowHandle and CancelWindow carry the stdole
     /// OLE_HANDLE alias.
     /// </summary>
-    [Guid("0917F041-2ABB-11D4-BA6E-00104BC6425F"), TypeLibType(0x1040)]
+    [Guid("0917F041-2ABB-11D4-BA6E-00104BC6425F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IGatewayClient
     {

@@ -221,10 +221,10 @@ namespace CalraRen
     /// managed bodies. ClassInterface 0 means no class interface is generated, so callers reach
     /// members only through IItemSchema or ItemSchema.
     /// </summary>
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.GuidAttribute("B8DD3FC0-67FB-11D4-BF2F-00104B93DDDF")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class ItemSchemaClass : CalraRen.IItemSchema, CalraRen.ItemSchema
     {
 
@@ -293,7 +293,7 @@ namespace CalraRen
         /// Returns the next menu item
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610743832)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string NextMenu(out int pRes);

@@ -2,14 +2,14 @@ namespace DSServerMap {
     
     
     /// <summary>
-    /// Tag 4160 is TypeLibTypeFlags.FDual plus FDispatchable. No InterfaceType attribute is given,
+    /// The flags mark the interface dual and dispatchable. No InterfaceType attribute is given,
     /// so the runtime treats this interface as dual and binds early-bound calls by vtable slot.
     /// Members must therefore stay in this exact order; inserting, removing or reordering one
     /// shifts every later slot and sends calls to the wrong native method.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.GuidAttribute("EBCBF111-4D75-11D3-BF99-000086139E6F")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IServer {
         
         /// <summary>
@@ -234,7 +234,7 @@ namespace DSServerMap {
     
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.GuidAttribute("EBCBF10F-4D75-11D3-BF99-000086139E6F")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IStore {
         
         [System.Runtime.InteropServices.DispIdAttribute(10)]
@@ -242,7 +242,7 @@ namespace DSServerMap {
         int Reset();
         
         [System.Runtime.InteropServices.DispIdAttribute(11)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         Server Next(out int pRes);
@@ -295,7 +295,7 @@ namespace DSServerMap {
     
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.GuidAttribute("EBCBF10C-4D75-11D3-BF99-000086139E6F")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IWizard {
         
         /// <summary>
@@ -322,7 +322,7 @@ namespace DSServerMap {
     
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.GuidAttribute("59896A42-17F2-11D5-BC0E-000086139E6F")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class PropCollectionClass : IPropCollection, PropCollection {
         /// <summary>
