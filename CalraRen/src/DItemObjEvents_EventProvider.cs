@@ -62,9 +62,9 @@ namespace CalraRen
 				{
 					return;
 				}
-				foreach (DItemObjEvents_SinkHelper tmpSink in m_aEventSinkHelpers)
+				foreach (DItemObjEvents_SinkHelper eventSink in m_aEventSinkHelpers)
 				{
-					m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
+					m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
 				}
 				System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 				m_ConnectionPoint = null;

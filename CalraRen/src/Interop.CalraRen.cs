@@ -28,19 +28,19 @@ namespace CalraRen
 		public DItemObjEvents_ConnectEventHandler m_ConnectDelegate = null;
 		public DItemObjEvents_OpenEventHandler m_OpenDelegate = null;
 
-		public void Terminate(int a)
+		public void Terminate(int Status)
 		{
 			if ((m_TerminateDelegate != null))
 			{
-				m_TerminateDelegate(a);
+				m_TerminateDelegate(Status);
 			}
 		}
 
-		public void Close(int a, int b)
+		public void Close(int Status, int Error)
 		{
 			if ((m_CloseDelegate != null))
 			{
-				m_CloseDelegate(a, b);
+				m_CloseDelegate(Status, Error);
 			}
 		}
 
@@ -48,19 +48,19 @@ namespace CalraRen
 		/// The ref flag is passed through so a handler's assignment reaches the COM caller as the
 		/// Cancel argument. Without a handler, it goes back unchanged.
 		/// </summary>
-		public void Receive(int a, int b, ref bool c)
+		public void Receive(int Status, int Error, ref bool Cancel)
 		{
 			if ((m_ReceiveDelegate != null))
 			{
-				m_ReceiveDelegate(a, b, ref c);
+				m_ReceiveDelegate(Status, Error, ref Cancel);
 			}
 		}
 
-		public void Send(int a, int b, ref bool c)
+		public void Send(int Status, int Error, ref bool Cancel)
 		{
 			if ((m_SendDelegate != null))
 			{
-				m_SendDelegate(a, b, ref c);
+				m_SendDelegate(Status, Error, ref Cancel);
 			}
 		}
 
@@ -68,19 +68,19 @@ namespace CalraRen
 		/// ConnectComplete has no other data, so the Cancel flag is the only way a handler can
 		/// answer the source.
 		/// </summary>
-		public void ConnectComplete(ref bool a)
+		public void ConnectComplete(ref bool Cancel)
 		{
 			if ((m_ConnectCompleteDelegate != null))
 			{
-				m_ConnectCompleteDelegate(ref a);
+				m_ConnectCompleteDelegate(ref Cancel);
 			}
 		}
 
-		public void Connect(int a)
+		public void Connect(int Data)
 		{
 			if ((m_ConnectDelegate != null))
 			{
-				m_ConnectDelegate(a);
+				m_ConnectDelegate(Data);
 			}
 		}
 
@@ -197,9 +197,9 @@ namespace CalraRen
 		/// </summary>
 		private void Init()
 		{
-			System.Runtime.InteropServices.UCOMIConnectionPoint tmpConnectionPoint = null;
-			System.Guid tmpIID;
-			tmpIID = new System.Guid(new byte[]{
+			System.Runtime.InteropServices.UCOMIConnectionPoint connectionPoint = null;
+			System.Guid iid;
+			iid = new System.Guid(new byte[]{
 			223,
 			201,
 			94,
@@ -218,8 +218,8 @@ namespace CalraRen
 			16});
 			// This asks the container for the connection point matching the IID built above. If
 			// the container throws, m_ConnectionPoint stays null and the next add tries again.
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-			m_ConnectionPoint = ((System.Runtime.InteropServices.UCOMIConnectionPoint)(tmpConnectionPoint));
+			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
+			m_ConnectionPoint = connectionPoint;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
@@ -234,17 +234,17 @@ namespace CalraRen
 				{
 					Init();
 				}
-				DItemObjEvents_SinkHelper tmpSink = new DItemObjEvents_SinkHelper();
-				int tmpCookie = 0;
+				DItemObjEvents_SinkHelper eventSink = new DItemObjEvents_SinkHelper();
+				int cookie = 0;
 				// Advise runs before the handler is stored. An event raised in that gap reaches a
 				// helper whose delegate is still null and is dropped. If Advise throws, the helper
 				// never enters the list.
-				m_ConnectionPoint.Advise(tmpSink, out tmpCookie);
-				tmpSink.m_dwCookie = tmpCookie;
-				tmpSink.m_TerminateDelegate = handler;
+				m_ConnectionPoint.Advise(eventSink, out cookie);
+				eventSink.m_dwCookie = cookie;
+				eventSink.m_TerminateDelegate = handler;
 				// Each add creates a separate helper. Adding the same handler twice gives two COM
 				// subscriptions, and it will be called twice per event.
-				m_aEventSinkHelpers.Add(tmpSink);
+				m_aEventSinkHelpers.Add(eventSink);
 			}
 			finally
 			{
@@ -257,32 +257,32 @@ namespace CalraRen
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				// tmpKey is the count before removal, so the teardown test below sees 1 when the
+				// count is taken before removal, so the teardown test below sees 1 when the
 				// removed helper was the last one, and 0 while there is no list (before the first
 				// add or after the last remove).
-				int tmpKey = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
-				for (int i = 0; (i < tmpKey); i = (i + 1))
+				int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
+				for (int i = 0; (i < count); i = (i + 1))
 				{
-					DItemObjEvents_SinkHelper tmpSink = ((DItemObjEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+					DItemObjEvents_SinkHelper eventSink = ((DItemObjEvents_SinkHelper)(m_aEventSinkHelpers[i]));
 					// The first helper whose delegate equals the handler is removed. One remove
 					// undoes only one add, so a handler added twice needs two removes.
-					if (((tmpSink.m_TerminateDelegate != null) 
-								&& handler.Equals(tmpSink.m_TerminateDelegate)))
+					if (((eventSink.m_TerminateDelegate != null) 
+								&& handler.Equals(eventSink.m_TerminateDelegate)))
 					{
 						// The helper is removed from the list before Unadvise. If Unadvise throws,
 						// the helper is already gone from the list and will not be matched again.
 						m_aEventSinkHelpers.RemoveAt(i);
-						m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
+						m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
 						// When no helpers remain, the connection point reference is released and
 						// both fields are nulled, so the next add runs Init again.
-						if ((tmpKey <= 1))
+						if ((count <= 1))
 						{
 							System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 							m_ConnectionPoint = null;
 							m_aEventSinkHelpers = null;
 						}
 						// The loop must stop here because RemoveAt has shifted the later entries
-						// and tmpKey no longer matches the list size.
+						// and count no longer matches the list size.
 						break;
 					}
 				}
@@ -302,12 +302,12 @@ namespace CalraRen
 				{
 					Init();
 				}
-				DItemObjEvents_SinkHelper tmpSink = new DItemObjEvents_SinkHelper();
-				int tmpCookie = 0;
-				m_ConnectionPoint.Advise(tmpSink, out tmpCookie);
-				tmpSink.m_dwCookie = tmpCookie;
-				tmpSink.m_CloseDelegate = handler;
-				m_aEventSinkHelpers.Add(tmpSink);
+				DItemObjEvents_SinkHelper eventSink = new DItemObjEvents_SinkHelper();
+				int cookie = 0;
+				m_ConnectionPoint.Advise(eventSink, out cookie);
+				eventSink.m_dwCookie = cookie;
+				eventSink.m_CloseDelegate = handler;
+				m_aEventSinkHelpers.Add(eventSink);
 			}
 			finally
 			{
@@ -320,16 +320,16 @@ namespace CalraRen
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int tmpKey = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
-				for (int i = 0; (i < tmpKey); i = (i + 1))
+				int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
+				for (int i = 0; (i < count); i = (i + 1))
 				{
-					DItemObjEvents_SinkHelper tmpSink = ((DItemObjEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-					if (((tmpSink.m_CloseDelegate != null) 
-								&& handler.Equals(tmpSink.m_CloseDelegate)))
+					DItemObjEvents_SinkHelper eventSink = ((DItemObjEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+					if (((eventSink.m_CloseDelegate != null) 
+								&& handler.Equals(eventSink.m_CloseDelegate)))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
-						m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
-						if ((tmpKey <= 1))
+						m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+						if ((count <= 1))
 						{
 							System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 							m_ConnectionPoint = null;
@@ -354,12 +354,12 @@ namespace CalraRen
 				{
 					Init();
 				}
-				DItemObjEvents_SinkHelper tmpSink = new DItemObjEvents_SinkHelper();
-				int tmpCookie = 0;
-				m_ConnectionPoint.Advise(tmpSink, out tmpCookie);
-				tmpSink.m_dwCookie = tmpCookie;
-				tmpSink.m_ReceiveDelegate = handler;
-				m_aEventSinkHelpers.Add(tmpSink);
+				DItemObjEvents_SinkHelper eventSink = new DItemObjEvents_SinkHelper();
+				int cookie = 0;
+				m_ConnectionPoint.Advise(eventSink, out cookie);
+				eventSink.m_dwCookie = cookie;
+				eventSink.m_ReceiveDelegate = handler;
+				m_aEventSinkHelpers.Add(eventSink);
 			}
 			finally
 			{
@@ -372,16 +372,16 @@ namespace CalraRen
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int tmpKey = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
-				for (int i = 0; (i < tmpKey); i = (i + 1))
+				int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
+				for (int i = 0; (i < count); i = (i + 1))
 				{
-					DItemObjEvents_SinkHelper tmpSink = ((DItemObjEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-					if (((tmpSink.m_ReceiveDelegate != null) 
-								&& handler.Equals(tmpSink.m_ReceiveDelegate)))
+					DItemObjEvents_SinkHelper eventSink = ((DItemObjEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+					if (((eventSink.m_ReceiveDelegate != null) 
+								&& handler.Equals(eventSink.m_ReceiveDelegate)))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
-						m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
-						if ((tmpKey <= 1))
+						m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+						if ((count <= 1))
 						{
 							System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 							m_ConnectionPoint = null;
@@ -406,12 +406,12 @@ namespace CalraRen
 				{
 					Init();
 				}
-				DItemObjEvents_SinkHelper tmpSink = new DItemObjEvents_SinkHelper();
-				int tmpCookie = 0;
-				m_ConnectionPoint.Advise(tmpSink, out tmpCookie);
-				tmpSink.m_dwCookie = tmpCookie;
-				tmpSink.m_SendDelegate = handler;
-				m_aEventSinkHelpers.Add(tmpSink);
+				DItemObjEvents_SinkHelper eventSink = new DItemObjEvents_SinkHelper();
+				int cookie = 0;
+				m_ConnectionPoint.Advise(eventSink, out cookie);
+				eventSink.m_dwCookie = cookie;
+				eventSink.m_SendDelegate = handler;
+				m_aEventSinkHelpers.Add(eventSink);
 			}
 			finally
 			{
@@ -424,16 +424,16 @@ namespace CalraRen
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int tmpKey = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
-				for (int i = 0; (i < tmpKey); i = (i + 1))
+				int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
+				for (int i = 0; (i < count); i = (i + 1))
 				{
-					DItemObjEvents_SinkHelper tmpSink = ((DItemObjEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-					if (((tmpSink.m_SendDelegate != null) 
-								&& handler.Equals(tmpSink.m_SendDelegate)))
+					DItemObjEvents_SinkHelper eventSink = ((DItemObjEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+					if (((eventSink.m_SendDelegate != null) 
+								&& handler.Equals(eventSink.m_SendDelegate)))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
-						m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
-						if ((tmpKey <= 1))
+						m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+						if ((count <= 1))
 						{
 							System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 							m_ConnectionPoint = null;
@@ -458,12 +458,12 @@ namespace CalraRen
 				{
 					Init();
 				}
-				DItemObjEvents_SinkHelper tmpSink = new DItemObjEvents_SinkHelper();
-				int tmpCookie = 0;
-				m_ConnectionPoint.Advise(tmpSink, out tmpCookie);
-				tmpSink.m_dwCookie = tmpCookie;
-				tmpSink.m_ConnectCompleteDelegate = handler;
-				m_aEventSinkHelpers.Add(tmpSink);
+				DItemObjEvents_SinkHelper eventSink = new DItemObjEvents_SinkHelper();
+				int cookie = 0;
+				m_ConnectionPoint.Advise(eventSink, out cookie);
+				eventSink.m_dwCookie = cookie;
+				eventSink.m_ConnectCompleteDelegate = handler;
+				m_aEventSinkHelpers.Add(eventSink);
 			}
 			finally
 			{
@@ -476,16 +476,16 @@ namespace CalraRen
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int tmpKey = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
-				for (int i = 0; (i < tmpKey); i = (i + 1))
+				int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
+				for (int i = 0; (i < count); i = (i + 1))
 				{
-					DItemObjEvents_SinkHelper tmpSink = ((DItemObjEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-					if (((tmpSink.m_ConnectCompleteDelegate != null) 
-								&& handler.Equals(tmpSink.m_ConnectCompleteDelegate)))
+					DItemObjEvents_SinkHelper eventSink = ((DItemObjEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+					if (((eventSink.m_ConnectCompleteDelegate != null) 
+								&& handler.Equals(eventSink.m_ConnectCompleteDelegate)))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
-						m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
-						if ((tmpKey <= 1))
+						m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+						if ((count <= 1))
 						{
 							System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 							m_ConnectionPoint = null;
@@ -510,12 +510,12 @@ namespace CalraRen
 				{
 					Init();
 				}
-				DItemObjEvents_SinkHelper tmpSink = new DItemObjEvents_SinkHelper();
-				int tmpCookie = 0;
-				m_ConnectionPoint.Advise(tmpSink, out tmpCookie);
-				tmpSink.m_dwCookie = tmpCookie;
-				tmpSink.m_ConnectDelegate = handler;
-				m_aEventSinkHelpers.Add(tmpSink);
+				DItemObjEvents_SinkHelper eventSink = new DItemObjEvents_SinkHelper();
+				int cookie = 0;
+				m_ConnectionPoint.Advise(eventSink, out cookie);
+				eventSink.m_dwCookie = cookie;
+				eventSink.m_ConnectDelegate = handler;
+				m_aEventSinkHelpers.Add(eventSink);
 			}
 			finally
 			{
@@ -528,16 +528,16 @@ namespace CalraRen
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int tmpKey = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
-				for (int i = 0; (i < tmpKey); i = (i + 1))
+				int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
+				for (int i = 0; (i < count); i = (i + 1))
 				{
-					DItemObjEvents_SinkHelper tmpSink = ((DItemObjEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-					if (((tmpSink.m_ConnectDelegate != null) 
-								&& handler.Equals(tmpSink.m_ConnectDelegate)))
+					DItemObjEvents_SinkHelper eventSink = ((DItemObjEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+					if (((eventSink.m_ConnectDelegate != null) 
+								&& handler.Equals(eventSink.m_ConnectDelegate)))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
-						m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
-						if ((tmpKey <= 1))
+						m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+						if ((count <= 1))
 						{
 							System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 							m_ConnectionPoint = null;
@@ -562,12 +562,12 @@ namespace CalraRen
 				{
 					Init();
 				}
-				DItemObjEvents_SinkHelper tmpSink = new DItemObjEvents_SinkHelper();
-				int tmpCookie = 0;
-				m_ConnectionPoint.Advise(tmpSink, out tmpCookie);
-				tmpSink.m_dwCookie = tmpCookie;
-				tmpSink.m_OpenDelegate = handler;
-				m_aEventSinkHelpers.Add(tmpSink);
+				DItemObjEvents_SinkHelper eventSink = new DItemObjEvents_SinkHelper();
+				int cookie = 0;
+				m_ConnectionPoint.Advise(eventSink, out cookie);
+				eventSink.m_dwCookie = cookie;
+				eventSink.m_OpenDelegate = handler;
+				m_aEventSinkHelpers.Add(eventSink);
 			}
 			finally
 			{
@@ -580,18 +580,18 @@ namespace CalraRen
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int tmpKey = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
-				for (int i = 0; (i < tmpKey); i = (i + 1))
+				int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
+				for (int i = 0; (i < count); i = (i + 1))
 				{
-					DItemObjEvents_SinkHelper tmpSink = ((DItemObjEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+					DItemObjEvents_SinkHelper eventSink = ((DItemObjEvents_SinkHelper)(m_aEventSinkHelpers[i]));
 					// This compares from the stored delegate's side. The stored delegate is known
 					// to be non-null at this point, so the comparison cannot hit a null receiver.
-					if (((tmpSink.m_OpenDelegate != null) 
-								&& tmpSink.m_OpenDelegate.Equals(handler)))
+					if (((eventSink.m_OpenDelegate != null) 
+								&& eventSink.m_OpenDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
-						m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
-						if ((tmpKey <= 1))
+						m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+						if ((count <= 1))
 						{
 							System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 							m_ConnectionPoint = null;

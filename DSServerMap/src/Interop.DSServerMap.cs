@@ -39,19 +39,19 @@ namespace DSServerMap
         /// <summary>
         /// The two integers are passed to the handler unchanged. Send does the same.
         /// </summary>
-        public void Receive(int a, int b)
+        public void Receive(int cbData, int cbReceived)
         {
             if ((this.m_ReceiveDelegate != null))
             {
-                this.m_ReceiveDelegate(a, b);
+                this.m_ReceiveDelegate(cbData, cbReceived);
             }
         }
         
-        public void Send(int a, int b)
+        public void Send(int cbData, int cbSent)
         {
             if ((this.m_SendDelegate != null))
             {
-                this.m_SendDelegate(a, b);
+                this.m_SendDelegate(cbData, cbSent);
             }
         }
         
@@ -114,12 +114,12 @@ namespace DSServerMap
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.UCOMIConnectionPoint tmp;
+            System.Runtime.InteropServices.UCOMIConnectionPoint connectionPoint;
             // This is the interface identifier of the outgoing event interface. It must match the
             // id the server's connection point container knows, or FindConnectionPoint fails.
-            System.Guid g = new System.Guid(new byte[] { 21, 241, 203, 235, 117, 77, 211, 17, 191, 153, 0, 0, 134, 19, 158, 111 });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-            this.m_ConnectionPoint = tmp;
+            System.Guid iid = new System.Guid(new byte[] { 21, 241, 203, 235, 117, 77, 211, 17, 191, 153, 0, 0, 134, 19, 158, 111 });
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
