@@ -28,7 +28,7 @@ namespace DAVLoader
 		private System.Windows.Forms.Button cmdAdd;
 		private System.Windows.Forms.Button cmdRemove;
 		private System.Windows.Forms.Label label3;
-		private System.Windows.Forms.GroupBox expirationYears;
+		private System.Windows.Forms.GroupBox grpSettings;
 		private System.Windows.Forms.Label label4;
 		private System.Windows.Forms.Label label5;
 		private System.Windows.Forms.NumericUpDown numYears;
@@ -88,7 +88,7 @@ namespace DAVLoader
 		private void InitializeComponent()
 		{
 			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(frmPref));
-			this.expirationYears = new System.Windows.Forms.GroupBox();
+			this.grpSettings = new System.Windows.Forms.GroupBox();
 			this.txtDSN = new System.Windows.Forms.TextBox();
 			this.label6 = new System.Windows.Forms.Label();
 			this.chkAutostart = new System.Windows.Forms.CheckBox();
@@ -116,33 +116,33 @@ namespace DAVLoader
 			this.chkReportErrors = new System.Windows.Forms.CheckBox();
 			this.chkCreateLog = new System.Windows.Forms.CheckBox();
 			this.folderBrowserDialog1 = new System.Windows.Forms.FolderBrowserDialog();
-			this.expirationYears.SuspendLayout();
+			this.grpSettings.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.numYears)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.numVersions)).BeginInit();
 			this.groupBox2.SuspendLayout();
 			this.groupBox1.SuspendLayout();
 			this.SuspendLayout();
 			// 
-			// expirationYears
+			// grpSettings
 			// 
-			this.expirationYears.Controls.Add(this.txtDSN);
-			this.expirationYears.Controls.Add(this.label6);
-			this.expirationYears.Controls.Add(this.chkAutostart);
-			this.expirationYears.Controls.Add(this.label5);
-			this.expirationYears.Controls.Add(this.numYears);
-			this.expirationYears.Controls.Add(this.label4);
-			this.expirationYears.Controls.Add(this.chkDelDir);
-			this.expirationYears.Controls.Add(this.numVersions);
-			this.expirationYears.Controls.Add(this.label3);
-			this.expirationYears.Controls.Add(this.chkVerDoc);
-			this.expirationYears.Controls.Add(this.chkLoadSubDir);
-			this.expirationYears.Controls.Add(this.chkDelFile);
-			this.expirationYears.Location = new System.Drawing.Point(16, 12);
-			this.expirationYears.Name = "expirationYears";
-			this.expirationYears.Size = new System.Drawing.Size(332, 164);
-			this.expirationYears.TabIndex = 8;
-			this.expirationYears.TabStop = false;
-			this.expirationYears.Text = "Settings";
+			this.grpSettings.Controls.Add(this.txtDSN);
+			this.grpSettings.Controls.Add(this.label6);
+			this.grpSettings.Controls.Add(this.chkAutostart);
+			this.grpSettings.Controls.Add(this.label5);
+			this.grpSettings.Controls.Add(this.numYears);
+			this.grpSettings.Controls.Add(this.label4);
+			this.grpSettings.Controls.Add(this.chkDelDir);
+			this.grpSettings.Controls.Add(this.numVersions);
+			this.grpSettings.Controls.Add(this.label3);
+			this.grpSettings.Controls.Add(this.chkVerDoc);
+			this.grpSettings.Controls.Add(this.chkLoadSubDir);
+			this.grpSettings.Controls.Add(this.chkDelFile);
+			this.grpSettings.Location = new System.Drawing.Point(16, 12);
+			this.grpSettings.Name = "grpSettings";
+			this.grpSettings.Size = new System.Drawing.Size(332, 164);
+			this.grpSettings.TabIndex = 8;
+			this.grpSettings.TabStop = false;
+			this.grpSettings.Text = "Settings";
 			// 
 			// txtDSN
 			// 
@@ -423,7 +423,7 @@ namespace DAVLoader
 			this.Controls.Add(this.groupBox2);
 			this.Controls.Add(this.cmdCancel);
 			this.Controls.Add(this.cmdOK);
-			this.Controls.Add(this.expirationYears);
+			this.Controls.Add(this.grpSettings);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
 			this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
 			this.MaximizeBox = false;
@@ -434,7 +434,7 @@ namespace DAVLoader
 			this.Text = "Northwind DAVLoader - Preferences";
 			this.Closing += new System.ComponentModel.CancelEventHandler(this.frmPref_Closing);
 			this.Load += new System.EventHandler(this.frmPref_Load);
-			this.expirationYears.ResumeLayout(false);
+			this.grpSettings.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.numYears)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.numVersions)).EndInit();
 			this.groupBox2.ResumeLayout(false);
@@ -459,8 +459,7 @@ namespace DAVLoader
 
 			if (n.NodeType == XmlNodeType.Element)
 			{
-				string nodeName = n.Name;
-				switch (nodeName.ToString())
+				switch (n.Name)
 				{
 					case "preferences":
 						break;
@@ -579,18 +578,18 @@ namespace DAVLoader
 			this.Cursor = Cursors.WaitCursor;
 			try
 			{
-				XmlDocument x = new XmlDocument();
+				XmlDocument doc = new XmlDocument();
 				// With no resolver, Load does not fetch external DTDs or entities named in the
 				// file.
-				x.XmlResolver = null;
-				x.Load(fn.ToString());
+				doc.XmlResolver = null;
+				doc.Load(fn.ToString());
 				// Elements are applied in document order, and the DelDir/DelFile handlers react to
 				// each one. Reading deldir=True forces delfile on, and a later delfile=False turns
 				// deldir off again. The written order (deldir before delfile) therefore lets the
 				// delfile value decide.
-				treeWalkXML(x.DocumentElement, null);
+				treeWalkXML(doc.DocumentElement, null);
 				bDirty=false;
-				x = null;
+				doc = null;
 			}
 			catch (Exception x)
 			{
